@@ -1,0 +1,15 @@
+using ModelReplacement;
+using UnityEngine;
+namespace SonicModels
+{
+    public class MRHM_MDL : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            // The name must match an asset in the bundle exactly; a mismatch makes LoadAsset
+            // return null.
+            string text = "HM_mdl";
+            return Assets.MainAssetBundle.LoadAsset<GameObject>(text);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using ModelReplacement;
+using UnityEngine;
+namespace SonicModels
+{
+    public class MRHR_MDL : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            // The name must match an asset in the bundle exactly; a mismatch makes LoadAsset
+            // return null.
+            string text = "HR_mdl";
+            return Assets.MainAssetBundle.LoadAsset<GameObject>(text);
+        }
+    }
+}
