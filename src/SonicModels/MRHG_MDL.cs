@@ -8,8 +8,7 @@ namespace SonicModels
         {
             // The name must match an asset in the bundle exactly; a mismatch makes LoadAsset
             // return null.
-            string text = "HG_mdl";
-            return Assets.MainAssetBundle.LoadAsset<GameObject>(text);
+            return Assets.MainAssetBundle.LoadAsset<GameObject>("HG_mdl");
         }
     }
 }
